@@ -121,7 +121,7 @@ namespace iaips
             else
             {
                 //检查更新
-                Process.Start("Update.exe");
+                Process.Start("update.exe");
 
                 //设置首页
                 webBrowser1.Url = new System.Uri("http://s.click.taobao.com/t?e=YOUR_AFFILIATE_ID", System.UriKind.Absolute);
