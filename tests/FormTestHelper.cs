@@ -54,14 +54,11 @@ namespace iaips.Tests
 
         void CloseMessageBox(object sender, EventArgs e)
         {
-            foreach (Form form in EachOpenForm())
+            Form box = OpenForm("MessageBoxForm");
+            if (box != null)
             {
-                if (form.GetType().Name == "MessageBoxForm")
-                {
-                    messages.Add(Member<string>(form, "msgbox_text"));
-                    form.Close();
-                    return;
-                }
+                messages.Add(Member<string>(box, "msgbox_text"));
+                box.Close();
             }
         }
 

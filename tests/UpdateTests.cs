@@ -29,8 +29,9 @@ namespace iaips.Tests
                     {
                         HttpListenerContext context = server.GetContext();
                         string file = Path.Combine("server", context.Request.Url.AbsolutePath.TrimStart('/'));
-                        byte[] data = File.Exists(file) ? File.ReadAllBytes(file) : new byte[0];
-                        context.Response.StatusCode = File.Exists(file) ? 200 : 404;
+                        bool found = File.Exists(file);
+                        byte[] data = found ? File.ReadAllBytes(file) : new byte[0];
+                        context.Response.StatusCode = found ? 200 : 404;
                         context.Response.OutputStream.Write(data, 0, data.Length);
                         context.Response.Close();
                     }
