@@ -18,9 +18,9 @@ namespace RenraTo {
         /// 窗体显示后检查更新：下载服务器上版本更高的文件，再保存服务器的更新列表
         /// </summary>
         private void FrmCdmsUpdate_Shown(object sender, EventArgs e) {
+            WebClient client = new WebClient();
             try {
                 string updateUrl = ConfigurationManager.AppSettings["UpdateUrl"];
-                WebClient client = new WebClient();
                 //读取服务器和本地的更新列表
                 byte[] serverList = client.DownloadData(updateUrl + "update.xml");
                 DataSet serverds = new DataSet();
@@ -56,6 +56,8 @@ namespace RenraTo {
                 }
             } catch (Exception ex) {
                 label1.Text = "检查更新失败：" + ex.Message;
+            } finally {
+                client.Dispose();
             }
         }
     }

@@ -13,6 +13,7 @@ namespace RenraTo {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new FrmCdmsUpdate());
+                GC.KeepAlive(m);
             } else {
                 MessageBox.Show("已经运行了一个系统更新程序！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
