@@ -93,12 +93,15 @@ namespace iaips.Tests
         }
 
         [Test]
-        public void MissingHelpAndCaptureFilesAreReported()
+        public void MissingHelpCaptureFileOrScreenshotIsReported()
         {
             Form1 form = ShowForm1(87);
             Click(form, "帮助ToolStripMenuItem");
             Click(form, "toolStripButton6");
-            CollectionAssert.AreEqual(new[] { "publish.CHM文件不存在！", "capture.exe文件不存在！" }, messages);
+            File.WriteAllText("capture.exe", "#!/bin/sh\n");
+            Process.Start("chmod", "+x capture.exe").WaitForExit();
+            Click(form, "toolStripButton6"); //截图程序退出时剪贴板里没有图像
+            CollectionAssert.AreEqual(new[] { "publish.CHM文件不存在！", "capture.exe文件不存在！", "请先进行截图！" }, messages);
         }
 
         /// <summary>

@@ -278,13 +278,15 @@ namespace iaips
                 System.Windows.Forms.Clipboard.Clear();
                 Process proc = Process.Start("capture.exe");
                 proc.WaitForExit();
+                proc.Dispose();
 
                 IDataObject iData = Clipboard.GetDataObject();
-                r1 = iData.GetDataPresent(DataFormats.Bitmap);
+                r1 = iData != null && iData.GetDataPresent(DataFormats.Bitmap);
                 if (r1 == true)
                 {
                     System.Drawing.Image it = (System.Drawing.Image)iData.GetData(DataFormats.Bitmap, true);
                     it.Save("image.bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+                    it.Dispose();
                     printPreviewDialog1.Document = printDocument1;
                     printPreviewDialog1.ShowDialog();
                 }
