@@ -130,8 +130,7 @@ namespace iaips
                     //初始化所有网址*******************************
                     DataSet myds = new DataSet();
                     myds.ReadXml("url.xml");
-                    DataTable mydt = new DataTable();
-                    mydt = myds.Tables[0];
+                    DataTable mydt = myds.Tables[0];
                     henangs = mydt.Rows[0]["add"].ToString();
                     henands = mydt.Rows[31]["add"].ToString();
                     beijinggs = mydt.Rows[1]["add"].ToString();
@@ -303,14 +302,14 @@ namespace iaips
             {
                 using (System.Drawing.Bitmap printBitmap = new System.Drawing.Bitmap("image.bmp"))
                 {
-                    float multiple = printBitmap.Width;
-                    float multiple2 = printBitmap.Height;
-                    if (multiple > 750)
+                    float width = printBitmap.Width;
+                    float height = printBitmap.Height;
+                    if (width > 750)
                     {
-                        multiple = 750;
-                        multiple2 = 750f * printBitmap.Height / printBitmap.Width;
+                        width = 750;
+                        height = 750f * printBitmap.Height / printBitmap.Width;
                     }
-                    e.Graphics.DrawImage(printBitmap, 40, 40, multiple, multiple2);
+                    e.Graphics.DrawImage(printBitmap, 40, 40, width, height);
                 }
             }
             catch (Exception ex)
