@@ -25,12 +25,20 @@ namespace iaips.Tests
                 xml.AppendFormat("<url name=\"{0}\" add=\"http://row{0}.example/\" />", i);
             }
             File.WriteAllText("url.xml", xml + "</urls>");
-            File.WriteAllText("update.exe", "#!/bin/sh\ntouch started\n");
-            Process.Start("chmod", "+x update.exe").WaitForExit();
+            WriteScript("update.exe", "touch started\n");
             Form1 form = new Form1();
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// 写入一个可执行的 sh 脚本，代替程序目录里的外部程序
+        /// </summary>
+        static void WriteScript(string name, string commands)
+        {
+            File.WriteAllText(name, "#!/bin/sh\n" + commands);
+            Process.Start("chmod", "+x " + name).WaitForExit();
         }
 
         void Click(Form1 form, string item)
@@ -98,8 +106,7 @@ namespace iaips.Tests
             Form1 form = ShowForm1(87);
             Click(form, "帮助ToolStripMenuItem");
             Click(form, "toolStripButton6");
-            File.WriteAllText("capture.exe", "#!/bin/sh\n");
-            Process.Start("chmod", "+x capture.exe").WaitForExit();
+            WriteScript("capture.exe", "");
             Click(form, "toolStripButton6"); //截图程序退出时剪贴板里没有图像
             CollectionAssert.AreEqual(new[] { "publish.CHM文件不存在！", "capture.exe文件不存在！", "请先进行截图！" }, messages);
         }
